@@ -1,0 +1,38 @@
+using System;
+
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+using PRIDELOR;
+using PRIDELOR.Common;
+using PRIDELOR.Common.Data;
+
+namespace ERPocket
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class SendBugReportPage : ContentPage
+    {
+        private ERPocketViewModel mViewModel;
+
+        public SendBugReportPage(ERPocketViewModel viewModel)
+        {
+            mViewModel = viewModel;
+            BindingContext = mViewModel;
+            InitializeComponent();
+        }
+        
+        private void OnButtonSendBugReportClicked(object sender, EventArgs args)
+        {
+            // The XAML button also binds SendBugReport as its Command, so one tap may run it
+            // twice; here the parameter is a fixed string, not the typed description.
+            mViewModel.SendBugReport.Execute("buggrapporttext");
+        }
+
+        private async void OnButtonFinishSendBugReportClicked(object sender, EventArgs args)
+        {
+            // Pop first, then notify the view model with this page.
+            await Navigation.PopModalAsync();
+            mViewModel.ModalFinished(this);
+        }
+    }
+}
