@@ -84,6 +84,7 @@ namespace ERPocket
         public ERPocketViewModel(ERPocketModel model)
         {
             mERPocketModel = model;
+            mERPocketModel.SetDefaultAKBUIProgress(this);
 
             IsBusy = true;
 

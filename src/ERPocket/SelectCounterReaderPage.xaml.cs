@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using PRIDELOR.Common.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

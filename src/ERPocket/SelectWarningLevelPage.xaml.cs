@@ -4,7 +4,6 @@ using Xamarin.Forms;
 
 using PRIDELOR;
 using PRIDELOR.Common;
-using PRIDELOR.Common.Data;
 
 namespace ERPocket
 {

@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 using PRIDELOR;
 using PRIDELOR.Common;
-using PRIDELOR.Common.Data;
 
 namespace ERPocket
 {

@@ -144,6 +144,10 @@ namespace PRIDELOR.Application
             });         
         }
 
+        protected Task<bool> ConnectToWebServiceWithLogin() {
+            return ConnectToWebServiceWithLogin(mAKBUIProgress);
+        }
+
         /// <summary>
         /// On failure the sync flag is cleared, so callers only need to act on a true result.
         /// </summary>
