@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using Xamarin.Forms;
 
 namespace ERPocket
@@ -23,6 +24,7 @@ namespace ERPocket
             // The counter picker is rebuilt whenever the view model reports a new consumption
             // point.
             this.mViewModel.OnEnterConsumptionPointChanged += OnEnterConsumptionPointChanged;
+            this.mViewModel.PropertyChanged += OnViewModelPropertyChanged;
 
             // The picker, date limits and view model must be set up before the user can enter
             // anything.
@@ -149,6 +151,20 @@ namespace ERPocket
         void OnEnterConsumptionPointChanged(object sender, EventArgs e)
         {
             RefreshCounterList();
+        }
+
+        /// <summary>
+        /// Entry ends when the index is set to -1, before the placeholder point comes in; from then
+        /// on this page neither listens to the view model nor reads it through its bindings.
+        /// </summary>
+        void OnViewModelPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "EnterConsumptionPointIndex" && mViewModel.EnterConsumptionPointIndex == -1)
+            {
+                mViewModel.PropertyChanged -= OnViewModelPropertyChanged;
+                mViewModel.OnEnterConsumptionPointChanged -= OnEnterConsumptionPointChanged;
+                BindingContext = null;
+            }
         }
 
         void RefreshCounterList()

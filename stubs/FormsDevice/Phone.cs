@@ -127,6 +127,9 @@ namespace FormsDevice
             string off = element is VisualElement v && !v.IsEnabled ? " (avstängd)" : "";
             switch (element)
             {
+                case StackLayout row when row.Orientation == StackOrientation.Horizontal && row.Children.All(c => c is Label):
+                    Add(text, row, string.Join(" ", row.Children.Where(c => c.IsVisible).Select(c => ((Label)c).Text + ColorText(((Label)c).TextColor))));
+                    break;
                 case Layout<View> layout:
                     foreach (var child in layout.Children) Show(text, child);
                     break;
@@ -264,7 +267,10 @@ namespace FormsDevice
                     row.ListView.SelectedItem = row.Item;
                     break;
                 default:
-                    mOut.WriteLine("Går inte att trycka på");
+                    var views = item is StackLayout stackLayout ? stackLayout.Children.ToList() : new List<View> { item as View };
+                    var taps = views.Where(v => v != null).SelectMany(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Select(g => (View: v, Tap: g))).ToList();
+                    foreach (var tap in taps) tap.Tap.SendTapped(tap.View);
+                    if (taps.Count == 0) mOut.WriteLine("Går inte att trycka på");
                     break;
             }
         }
@@ -295,14 +301,16 @@ namespace FormsDevice
                         Loop.Post(_ => mOut.Write(Screen()), null);
                         continue;
                     }
+                    var shown = new ManualResetEventSlim();
                     Loop.Post(_ =>
                     {
                         Execute(command);
-                        if (!mQuit) mOut.Write(Screen());
+                        Loop.Post(__ => { if (!mQuit) mOut.Write(Screen()); shown.Set(); }, null);
                     }, null);
+                    shown.Wait();
                     if (command == "quit") return;
                 }
-                Loop.Post(_ => Quit(), null);
+                Loop.Post(_ => Loop.Post(__ => Quit(), null), null);
             });
             reader.IsBackground = true;
             Loop.Post(_ => mOut.Write(Screen()), null);
