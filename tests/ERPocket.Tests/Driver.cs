@@ -95,7 +95,9 @@ namespace ERPocket.Tests
         /// </summary>
         public void Do(string text, string argument = null, int offset = 0)
         {
-            Phone.Execute(Number(text, offset) + (argument == null ? "" : " " + argument));
+            int number = Number(text, offset);
+            Assert.DoesNotMatch(@"(?m)^\s*" + number + @"\. .*\(avstängd\)$", Screen);
+            Phone.Execute(number + (argument == null ? "" : " " + argument));
             Settle();
         }
 
