@@ -22,8 +22,8 @@ namespace ERPocket
         
         private void OnButtonSendBugReportClicked(object sender, EventArgs args)
         {
-            // The XAML button also binds SendBugReport as its Command, so one tap may run it
-            // twice; here the parameter is a fixed string, not the typed description.
+            // The only send for a tap; the command reads the typed description from the view
+            // model, not this fixed parameter.
             mViewModel.SendBugReport.Execute("buggrapporttext");
         }
 

@@ -83,10 +83,9 @@ namespace ERPocket.Tests
         public int Number(string text, int offset = 0)
         {
             string screen = Screen;
-            foreach (Match line in Regex.Matches(screen, @"^\s*(\d+)\. (.*)$", RegexOptions.Multiline))
-            {
-                if (line.Groups[2].Value.Contains(text)) return int.Parse(line.Groups[1].Value) + offset;
-            }
+            var lines = Regex.Matches(screen, @"^\s*(\d+)\. (.*)$", RegexOptions.Multiline);
+            var line = lines.FirstOrDefault(l => l.Groups[2].Value == text) ?? lines.FirstOrDefault(l => l.Groups[2].Value.Contains(text));
+            if (line != null) return int.Parse(line.Groups[1].Value) + offset;
             throw new Exception("Finns inte på skärmen: " + text + "\n" + screen);
         }
 
