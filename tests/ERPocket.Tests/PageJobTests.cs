@@ -24,6 +24,9 @@ namespace ERPocket.Tests
             driver.Do("[val]", "3");
             driver.Do("Klar");
             Assert.Equal(2, driver.Model.DBConnection.Table<Settings>().First().SyncDateMethod);
+            driver.Do("[meny] Synkdatum");
+            Assert.Contains("[val] Synkdatum: Första dagen i nästa månad", driver.Screen);
+            driver.Do("Klar");
             driver.DoAndWait("Hämta mätare att läsa");
             var point = driver.Model.GetConsumptionPoint(1000);
             Assert.Equal((DateTime.Today.Year, DateTime.Today.Month), (point.ConsumptionYear, point.ConsumptionMonth));
