@@ -175,7 +175,7 @@ namespace FormsDevice
                     Add(text, progressBar, "[förlopp] " + (progressBar.Progress * 100).ToString("F0") + "%");
                     break;
                 case ActivityIndicator activityIndicator:
-                    if (activityIndicator.IsRunning) Add(text, activityIndicator, "[arbetar...]");
+                    Add(text, activityIndicator, activityIndicator.IsRunning ? "[arbetar...]" : "[redo]");
                     break;
             }
         }
