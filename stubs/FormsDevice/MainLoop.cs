@@ -26,22 +26,6 @@ namespace FormsDevice
             mQueue.Add(() => d(state));
         }
 
-        public override void Send(SendOrPostCallback d, object state)
-        {
-            if (Thread.CurrentThread == Thread)
-            {
-                d(state);
-                return;
-            }
-            using (var done = new ManualResetEventSlim())
-            {
-                Exception error = null;
-                Post(_ => { try { d(state); } catch (Exception e) { error = e; } finally { done.Set(); } }, null);
-                done.Wait();
-                if (error != null) throw error;
-            }
-        }
-
         public override SynchronizationContext CreateCopy()
         {
             return this;
