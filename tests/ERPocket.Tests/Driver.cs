@@ -56,6 +56,19 @@ namespace ERPocket.Tests
             };
         }
 
+        /// <summary>
+        /// Activated, with counter reader 1 stored and chosen.
+        /// </summary>
+        public static Action<ERPocketModel> ActivatedWithReader(string host)
+        {
+            return model =>
+            {
+                Activated(host)(model);
+                model.DBConnection.Insert(new CounterReader { OrganizationCode = 1, Name = "Anna", LastName = "Berg" });
+                model.Settings.OrganizationCode = 1;
+            };
+        }
+
         public string Screen
         {
             get { return Phone.Screen(); }

@@ -13,12 +13,7 @@ namespace ERPocket.Tests
         public void SyncDateSettingIsStoredAndDecidesTheNextDownloadsDate()
         {
             using var service = new Service();
-            var driver = new Driver(model =>
-            {
-                Driver.Activated(service.Host)(model);
-                model.DBConnection.Insert(new CounterReader { OrganizationCode = 1, Name = "Anna", LastName = "Berg" });
-                model.Settings.OrganizationCode = 1;
-            });
+            var driver = new Driver(Driver.ActivatedWithReader(service.Host));
             driver.Do("[meny] Synkdatum");
             Assert.Contains("[val] Synkdatum: Idag", driver.Screen);
             driver.Do("[val]", "3");

@@ -9,16 +9,6 @@ namespace ERPocket.Tests
     /// </summary>
     public class ServiceJobTests
     {
-        static Action<ERPocketModel> ActivatedWithReader(string host, int organizationCode = 1)
-        {
-            return model =>
-            {
-                Driver.Activated(host)(model);
-                model.DBConnection.Insert(new CounterReader { OrganizationCode = organizationCode, Name = "Anna", LastName = "Berg" });
-                model.Settings.OrganizationCode = organizationCode;
-            };
-        }
-
         static void SetReading(Driver driver, int consumptionPointCode, double reading)
         {
             var point = driver.Model.GetConsumptionPoint(consumptionPointCode);
@@ -31,7 +21,7 @@ namespace ERPocket.Tests
 
         static Driver Downloaded(Service service, Action<ERPocketModel> setUp = null)
         {
-            var driver = new Driver(setUp ?? ActivatedWithReader(service.Host));
+            var driver = new Driver(setUp ?? Driver.ActivatedWithReader(service.Host));
             driver.DoAndWait("Hämta mätare att läsa");
             return driver;
         }
