@@ -149,7 +149,7 @@ namespace ERPocketWebService
 
         public bool ERPocketSaveCounterReadingNormal(int userID, int syncLogCode, int counterCode, double reading, DateTime readingDate, bool wrapAround)
         {
-            return SaveReading(userID, syncLogCode, counterCode, reading, readingDate, "omslag " + wrapAround, null);
+            return ERPocketSaveCounterReadingNormal2(userID, syncLogCode, counterCode, reading, readingDate, wrapAround, false);
         }
 
         public bool ERPocketSaveCounterReadingNormal2(int userID, int syncLogCode, int counterCode, double reading, DateTime readingDate, bool wrapAround, bool needInfoGeneral)
