@@ -94,7 +94,7 @@ namespace FormsDevice
         void ShowAlert(AlertArguments args)
         {
             Alerts.Add(args.Title + ": " + args.Message);
-            mOut.WriteLine("*** " + args.Title + ": " + args.Message + " [" + args.Accept + "]");
+            mOut.WriteLine("*** " + args.Title + ": " + args.Message + " [" + (args.Accept ?? args.Cancel) + "]");
             args.SetResult(true);
         }
 
@@ -249,7 +249,7 @@ namespace FormsDevice
                     entry.Text = argument ?? "";
                     break;
                 case Switch toggle:
-                    toggle.IsToggled = !toggle.IsToggled;
+                    ((IElementController)toggle).SetValueFromRenderer(Switch.IsToggledProperty, !toggle.IsToggled);
                     break;
                 case Picker picker:
                     if (int.TryParse(argument, out int index) && index >= 1 && index <= picker.Items.Count)
