@@ -158,7 +158,7 @@ namespace ERPocket
             // counters.
             RefreshReadingComplete();
             DBConnection.Update(this);
-            // Save works before Load, but ReadyToSave above still iterates mCounters.
+            // Save works before Load; ReadyToSave above then keeps the stored ReadingComplete.
             if (mCounters != null)
             {
                 foreach (var Counter in mCounters)
@@ -225,6 +225,9 @@ namespace ERPocket
         public bool ReadyToSave()
         {
             bool ReadyToSave = true;
+            // Before Load there are no counters to look at, so the stored flag stands.
+            if (mCounters == null)
+                return ReadingComplete;
             foreach (var Counter in mCounters)
             {
                 // Short-circuits after the first counter that is not ready, so later counters keep

@@ -237,12 +237,17 @@ namespace ERPocket
 		public Task<bool> RefreshCounterReaders()
 		{
 			// This runs off the caller's thread. The connection check and login come before the
-			// download, and false is returned when login fails.
+			// download, and false is returned when login or the download fails.
 			return Task.Run(async () => {
 				if (await ConnectToWebServiceWithLogin()) 
 				{
-					string s = await GetCounterReadersAsAKBDS();
-					return (new AKBDSReader (DBConnection, "ERPocket")).LoadFromString (s);
+					try {
+						string s = await GetCounterReadersAsAKBDS();
+						return (new AKBDSReader (DBConnection, "ERPocket")).LoadFromString (s);
+					} catch (Exception e) {
+						ShowNetworkError(mAKBUIProgress, e.Message);
+						return false;
+					}
 				} else {
 					return false;
 				}
@@ -309,8 +314,13 @@ namespace ERPocket
 					// before the download starts. If the download or parse then fails, the device
 					// is left empty.
 					DeleteAllCountersToRead();
-					string s = await GetCountersToReadAsAKBDS();
-					return (new AKBDSReader (DBConnection, "ERPocket")).LoadFromString (s);
+					try {
+						string s = await GetCountersToReadAsAKBDS();
+						return (new AKBDSReader (DBConnection, "ERPocket")).LoadFromString (s);
+					} catch (Exception e) {
+						ShowNetworkError(mAKBUIProgress, e.Message);
+						return false;
+					}
 				} else {
 					return false;
 				}
@@ -344,8 +354,13 @@ namespace ERPocket
 			return Task.Run(async () => {
 				if (await ConnectToWebServiceWithLogin()) 
 				{
-					string s = await GetRoutesAsAKBDS();
-					return (new AKBDSReader (DBConnection, "ERPocket")).LoadFromString (s);
+					try {
+						string s = await GetRoutesAsAKBDS();
+						return (new AKBDSReader (DBConnection, "ERPocket")).LoadFromString (s);
+					} catch (Exception e) {
+						ShowNetworkError(mAKBUIProgress, e.Message);
+						return false;
+					}
 				} else {
 					return false;
 				}
@@ -356,7 +371,9 @@ namespace ERPocket
 		public Task<int> BeginSaveCounterReadings(int userID, int organizationCode)
 		{
 			var tcs = new TaskCompletionSource<int>();
-			ERPocketWebService.ERPocketBeginSaveCounterReadingsCompleted += (object sender, ERPocketWebService.ERPocketBeginSaveCounterReadingsCompletedEventArgs e) => {
+			EventHandler<ERPocketWebService.ERPocketBeginSaveCounterReadingsCompletedEventArgs> completed = null;
+			completed = (object sender, ERPocketWebService.ERPocketBeginSaveCounterReadingsCompletedEventArgs e) => {
+				ERPocketWebService.ERPocketBeginSaveCounterReadingsCompleted -= completed;
 				if (e.Error != null)
 				{
 					tcs.TrySetException (e.Error);
@@ -370,6 +387,7 @@ namespace ERPocket
 					tcs.TrySetResult (e.Result);
 				}
 			};
+			ERPocketWebService.ERPocketBeginSaveCounterReadingsCompleted += completed;
 			ERPocketWebService.ERPocketBeginSaveCounterReadingsAsync(userID, organizationCode);
 			return tcs.Task;
 		}
@@ -377,7 +395,9 @@ namespace ERPocket
 		public Task EndSaveCounterReadings(int syncLogCode)
 		{
 			var tcs = new TaskCompletionSource<object>();
-			ERPocketWebService.ERPocketEndSaveCounterReadingsCompleted += (object sender, System.ComponentModel.AsyncCompletedEventArgs e) => {
+			EventHandler<System.ComponentModel.AsyncCompletedEventArgs> completed = null;
+			completed = (object sender, System.ComponentModel.AsyncCompletedEventArgs e) => {
+				ERPocketWebService.ERPocketEndSaveCounterReadingsCompleted -= completed;
 				if (e.Error != null)
 				{
 					tcs.TrySetException (e.Error);
@@ -391,6 +411,7 @@ namespace ERPocket
 					tcs.TrySetResult (null);
 				}
 			};
+			ERPocketWebService.ERPocketEndSaveCounterReadingsCompleted += completed;
 			ERPocketWebService.ERPocketEndSaveCounterReadingsAsync(syncLogCode);
 			return tcs.Task;
 		}
@@ -398,7 +419,9 @@ namespace ERPocket
 		public Task<string> GetLastErrorMessage()
 		{
 			var tcs = new TaskCompletionSource<string>();
-			ERPocketWebService.ERPocketGetLastErrorMessageCompleted += (object sender, ERPocketWebService.ERPocketGetLastErrorMessageCompletedEventArgs e) => {
+			EventHandler<ERPocketWebService.ERPocketGetLastErrorMessageCompletedEventArgs> completed = null;
+			completed = (object sender, ERPocketWebService.ERPocketGetLastErrorMessageCompletedEventArgs e) => {
+				ERPocketWebService.ERPocketGetLastErrorMessageCompleted -= completed;
 				if (e.Error != null)
 				{
 					tcs.TrySetException (e.Error);
@@ -412,6 +435,7 @@ namespace ERPocket
 					tcs.TrySetResult (e.Result);
 				}
 			};
+			ERPocketWebService.ERPocketGetLastErrorMessageCompleted += completed;
 			ERPocketWebService.ERPocketGetLastErrorMessageAsync();
 			return tcs.Task;
 		}
@@ -419,7 +443,9 @@ namespace ERPocket
 		public Task<bool> SaveCounterReadingNewCounter(int userID, int syncLogCode, int counterCode, Double reading, DateTime readingDate, bool wrapAround, Double newConstant, DateTime newCounterDate, string newCounterNumber, string newCounterNumber2, string newCounterNumber3, double startReading, double stopReading, bool wrapAroundBeforeChange, bool needInfo)
 		{
 			var tcs = new TaskCompletionSource<bool>();
-			ERPocketWebService.ERPocketSaveCounterReadingNewCounterCompleted += (object sender, ERPocketWebService.ERPocketSaveCounterReadingNewCounterCompletedEventArgs e) => {
+			EventHandler<ERPocketWebService.ERPocketSaveCounterReadingNewCounterCompletedEventArgs> completed = null;
+			completed = (object sender, ERPocketWebService.ERPocketSaveCounterReadingNewCounterCompletedEventArgs e) => {
+				ERPocketWebService.ERPocketSaveCounterReadingNewCounterCompleted -= completed;
 				if (e.Error != null)
 				{
 					tcs.TrySetException (e.Error);
@@ -433,6 +459,7 @@ namespace ERPocket
 					tcs.TrySetResult (e.Result);
 				}
 			};
+			ERPocketWebService.ERPocketSaveCounterReadingNewCounterCompleted += completed;
 			ERPocketWebService.ERPocketSaveCounterReadingNewCounterAsync(userID, syncLogCode, counterCode, reading, readingDate, wrapAround, newConstant, newCounterDate, newCounterNumber, newCounterNumber2, newCounterNumber3, startReading, stopReading, wrapAroundBeforeChange, needInfo);
 			return tcs.Task;
 		}
@@ -440,7 +467,9 @@ namespace ERPocket
 		public Task<bool> SaveCounterReadingNormal(int userID, int syncLogCode, int counterCode, Double reading, DateTime readingDate, bool wrapAround)
 		{
 			var tcs = new TaskCompletionSource<bool>();
-			ERPocketWebService.ERPocketSaveCounterReadingNormalCompleted += (object sender, ERPocketWebService.ERPocketSaveCounterReadingNormalCompletedEventArgs e) => {
+			EventHandler<ERPocketWebService.ERPocketSaveCounterReadingNormalCompletedEventArgs> completed = null;
+			completed = (object sender, ERPocketWebService.ERPocketSaveCounterReadingNormalCompletedEventArgs e) => {
+				ERPocketWebService.ERPocketSaveCounterReadingNormalCompleted -= completed;
 				if (e.Error != null)
 				{
 					tcs.TrySetException (e.Error);
@@ -454,6 +483,7 @@ namespace ERPocket
 					tcs.TrySetResult (e.Result);
 				}
 			};
+			ERPocketWebService.ERPocketSaveCounterReadingNormalCompleted += completed;
 			ERPocketWebService.ERPocketSaveCounterReadingNormalAsync(userID, syncLogCode, counterCode, reading, readingDate, wrapAround);
 			return tcs.Task;
 		}
@@ -461,7 +491,9 @@ namespace ERPocket
 		public Task<bool> SaveCounterReadingNewCounter2(int userID, int syncLogCode, int counterCode, Double reading, DateTime readingDate, bool wrapAround, bool needInfoGeneral, Double newConstant, DateTime newCounterDate, string newCounterNumber, string newCounterNumber2, string newCounterNumber3, double startReading, double stopReading, bool wrapAroundBeforeChange, bool needInfo)
 		{
 			var tcs = new TaskCompletionSource<bool>();
-			ERPocketWebService.ERPocketSaveCounterReadingNewCounter2Completed += (object sender, ERPocketWebService.ERPocketSaveCounterReadingNewCounter2CompletedEventArgs e) => {
+			EventHandler<ERPocketWebService.ERPocketSaveCounterReadingNewCounter2CompletedEventArgs> completed = null;
+			completed = (object sender, ERPocketWebService.ERPocketSaveCounterReadingNewCounter2CompletedEventArgs e) => {
+				ERPocketWebService.ERPocketSaveCounterReadingNewCounter2Completed -= completed;
 				if (e.Error != null)
 				{
 					tcs.TrySetException (e.Error);
@@ -475,6 +507,7 @@ namespace ERPocket
 					tcs.TrySetResult (e.Result);
 				}
 			};
+			ERPocketWebService.ERPocketSaveCounterReadingNewCounter2Completed += completed;
 			ERPocketWebService.ERPocketSaveCounterReadingNewCounter2Async(userID, syncLogCode, counterCode, reading, readingDate, wrapAround, needInfoGeneral,  newConstant, newCounterDate, newCounterNumber, newCounterNumber2, newCounterNumber3, startReading, stopReading, wrapAroundBeforeChange, needInfo);
 			return tcs.Task;
 		}
@@ -482,7 +515,9 @@ namespace ERPocket
 		public Task<bool> SaveCounterReadingNormal2(int userID, int syncLogCode, int counterCode, Double reading, DateTime readingDate, bool wrapAround, bool needInfoGeneral)
 		{
 			var tcs = new TaskCompletionSource<bool>();
-			ERPocketWebService.ERPocketSaveCounterReadingNormal2Completed += (object sender, ERPocketWebService.ERPocketSaveCounterReadingNormal2CompletedEventArgs e) => {
+			EventHandler<ERPocketWebService.ERPocketSaveCounterReadingNormal2CompletedEventArgs> completed = null;
+			completed = (object sender, ERPocketWebService.ERPocketSaveCounterReadingNormal2CompletedEventArgs e) => {
+				ERPocketWebService.ERPocketSaveCounterReadingNormal2Completed -= completed;
 				if (e.Error != null)
 				{
 					tcs.TrySetException (e.Error);
@@ -496,6 +531,7 @@ namespace ERPocket
 					tcs.TrySetResult (e.Result);
 				}
 			};
+			ERPocketWebService.ERPocketSaveCounterReadingNormal2Completed += completed;
 			ERPocketWebService.ERPocketSaveCounterReadingNormal2Async(userID, syncLogCode, counterCode, reading, readingDate, wrapAround, needInfoGeneral);
 			return tcs.Task;
 		}
@@ -659,8 +695,8 @@ namespace ERPocket
 
 				// The session is ended even when a point failed, so every session opened by
 				// BeginSaveCounterReadings is closed on the server. An exception from
-				// BeginSaveCounterReadings or from this call escapes to the caller, and FinishSync
-				// is then not reached.
+				// BeginSaveCounterReadings or from this call ends the sync as failed in
+				// SyncCounterReadings.
 				await EndSaveCounterReadings (syncLogCode);
 			}
 			// On success, the progress bar stops at 50, leaving the rest of the range for later
@@ -676,12 +712,16 @@ namespace ERPocket
 		public async Task<bool> SyncCounterReadings(IAKBUIProgress AKBUIProgress) 
 		{
 			bool result = false;
-			// FinishSync or FinishSyncFail always follows PrepareSync, whichever way it went,
-			// unless an exception escapes SyncCounterReadingsInternal.
+			// FinishSync or FinishSyncFail always follows PrepareSync, whichever way it went; a
+			// network error while sending ends it as a failed sync.
 			if (await PrepareSync(AKBUIProgress))
 			{
-				result = await SyncCounterReadingsInternal();
-				FinishSync();
+				try {
+					result = await SyncCounterReadingsInternal();
+					FinishSync();
+				} catch (Exception) {
+					FinishSyncFail();
+				}
 			} else {
 				FinishSyncFail();
 			}
@@ -737,8 +777,8 @@ namespace ERPocket
 				if (lOrganizationCode != PRIDELORValue.NoValue)
 				{
 					// Reader rows are looked up by organization code. Find returns null when the
-					// reader list no longer holds that code, and ToString would then throw.
-					return DBConnection.Find<CounterReader>(lOrganizationCode).ToString();
+					// reader list does not hold that code, and then no reader is chosen either.
+					return DBConnection.Find<CounterReader>(lOrganizationCode)?.ToString() ?? "Ingen avläsare vald";
 				}
 				else
 				{

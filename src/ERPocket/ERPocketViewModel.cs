@@ -138,9 +138,8 @@ namespace ERPocket
                         }
                         else
                         {
-                            // When ConnectToWebService returns false without throwing, no result
-                            // text is set, so the previous message stays visible.
                             LastWebServiceConnectionTestOK = false;
+                            LastWebServiceConnectionTestResult = "Kunde inte ansluta till webtjänsten.";
                         }
                     }
                     catch (Exception e)
@@ -182,49 +181,57 @@ namespace ERPocket
 
                 string resultMessage = "";
 
-                if (await mERPocketModel.ConnectToWebService())
+                try
                 {
-                    var resultBundle = await mERPocketModel.WebServiceActivate(ActivateMachineName, "",
-                        ActivateFirstName, ActivateLastName, ActivateEMail, ActivateCompany);
-
-                    // This combined debug text is immediately overwritten by resultMessage below.
-                    ActivateResult = resultBundle.Item1 + resultBundle.Item2.ToString() + resultBundle.Item3;
-
-                    string message = resultBundle.Item3;
-
-                    // Item2 is the activation status code. Only 1 stores the machine name and the
-                    // activation code. Code 3 gives an empty message.
-                    switch (resultBundle.Item2)
+                    if (await mERPocketModel.ConnectToWebService())
                     {
-                        case 0:
-                            resultMessage =
-                                "Detta maskinnamn är redan aktiverat. Prova att ändra till ett unikt maskinnamn och försök igen. ";
-                            break;
-                        case 1:
-                            resultMessage = "Denna maskin är nu aktiverad! " + message;
-                            mERPocketModel.ActivatedMachineName = ActivateMachineName;
-                            mERPocketModel.ActivationCode = resultBundle.Item1;
-                            break;
-                        case 2:
-                            resultMessage =
-                                "Det inga fler licenser för aktivering på servern. Avaktivera någon annan maskin först!." +
-                                message;
-                            break;
-                        case 3:
-                            break;
-                        case 4:
-                            resultMessage =
-                                "Licensfilen på servern har passerat sitt bäst-före-datum. Kontakta leverantören för att få en ny!" + message;
-                            break;
-                        default:
-                            resultMessage = "Någonting gick fel vid aktiveringen. Försök igen senare! " + message;
-                            break;
-                    }
-               }
-               else
-               {
-                   resultMessage = "ConnectToWebService misslyckades";
-               }
+                        var resultBundle = await mERPocketModel.WebServiceActivate(ActivateMachineName, "",
+                            ActivateFirstName, ActivateLastName, ActivateEMail, ActivateCompany);
+
+                        // This combined debug text is immediately overwritten by resultMessage below.
+                        ActivateResult = resultBundle.Item1 + resultBundle.Item2.ToString() + resultBundle.Item3;
+
+                        string message = resultBundle.Item3;
+
+                        // Item2 is the activation status code. Only 1 stores the machine name and the
+                        // activation code. Code 3 gives an empty message.
+                        switch (resultBundle.Item2)
+                        {
+                            case 0:
+                                resultMessage =
+                                    "Detta maskinnamn är redan aktiverat. Prova att ändra till ett unikt maskinnamn och försök igen. ";
+                                break;
+                            case 1:
+                                resultMessage = "Denna maskin är nu aktiverad! " + message;
+                                mERPocketModel.ActivatedMachineName = ActivateMachineName;
+                                mERPocketModel.ActivationCode = resultBundle.Item1;
+                                break;
+                            case 2:
+                                resultMessage =
+                                    "Det inga fler licenser för aktivering på servern. Avaktivera någon annan maskin först!." +
+                                    message;
+                                break;
+                            case 3:
+                                break;
+                            case 4:
+                                resultMessage =
+                                    "Licensfilen på servern har passerat sitt bäst-före-datum. Kontakta leverantören för att få en ny!" + message;
+                                break;
+                            default:
+                                resultMessage = "Någonting gick fel vid aktiveringen. Försök igen senare! " + message;
+                                break;
+                        }
+                   }
+                   else
+                   {
+                       resultMessage = "ConnectToWebService misslyckades";
+                   }
+                }
+                catch (Exception e)
+                {
+                    // A network failure on the way throws; it is shown like the connection test's.
+                    resultMessage = "Kunde inte kontakta webtjänsten. Felmeddelande: " + e.Message;
+                }
 
                 ActivateResult = resultMessage;
 
@@ -261,36 +268,44 @@ namespace ERPocket
 
                 string resultMessage = "";
 
-                if (await mERPocketModel.ConnectToWebService())
+                try
                 {
-                    int returnCode = await mERPocketModel.WebServiceDeActivate(ActivatedMachineName);
-
-                    // Codes 1 and 2 both clear the local activation, so the device ends up
-                    // deactivated whether or not the server still had it active.
-                    if (returnCode == 1)
+                    if (await mERPocketModel.ConnectToWebService())
                     {
-                        mERPocketModel.DeActivate();
+                        int returnCode = await mERPocketModel.WebServiceDeActivate(ActivatedMachineName);
 
-                        resultMessage = "Denna maskin är nu avaktiverad.";
-                    }
-                    else if (returnCode == 2)
-                    {
-                        mERPocketModel.DeActivate();
+                        // Codes 1 and 2 both clear the local activation, so the device ends up
+                        // deactivated whether or not the server still had it active.
+                        if (returnCode == 1)
+                        {
+                            mERPocketModel.DeActivate();
 
-                        resultMessage =
-                            "Denna var redan avaktiverad enligt servern. " +
-                            "ERPocket uppdaterad så att den har " +
-                            "samma uppfattning om detta!";
+                            resultMessage = "Denna maskin är nu avaktiverad.";
+                        }
+                        else if (returnCode == 2)
+                        {
+                            mERPocketModel.DeActivate();
+
+                            resultMessage =
+                                "Denna var redan avaktiverad enligt servern. " +
+                                "ERPocket uppdaterad så att den har " +
+                                "samma uppfattning om detta!";
+                        }
+                        else
+                        {
+
+                            resultMessage = "Någonting gick fel vid avaktivering av denna maskin. Försök igen senare!";
+                        }
                     }
                     else
                     {
-
-                        resultMessage = "Någonting gick fel vid avaktivering av denna maskin. Försök igen senare!";
+                        resultMessage = "ConnectToWebService misslyckades";
                     }
                 }
-                else
+                catch (Exception e)
                 {
-                    resultMessage = "ConnectToWebService misslyckades";
+                    // A network failure on the way throws; it is shown like the connection test's.
+                    resultMessage = "Kunde inte kontakta webtjänsten. Felmeddelande: " + e.Message;
                 }
 
                 DeActivateResult = resultMessage;
@@ -380,9 +395,7 @@ namespace ERPocket
 
                     bool publishCountersReady = await mERPocketModel.SyncCounterReadings(this);
 
-                    // Not awaited, so the reader refresh can still be running when the counts
-                    // below are read and IsBusy is cleared.
-                    RefreshCounterReadersFromService();
+                    await RefreshCounterReadersFromService();
 
                     RefreshCounterReadingsCounts();
 

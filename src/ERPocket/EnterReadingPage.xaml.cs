@@ -42,7 +42,7 @@ namespace ERPocket
             if (mViewModel.FinishEnterReading.CanExecute(null))
             {
                 mViewModel.FinishEnterReading.Execute(null);
-                Navigation.PopModalAsync();
+                OnButtonFinishEnterReadingClicked(this, new EventArgs());
                 return true;
             }
             return true;
@@ -145,6 +145,9 @@ namespace ERPocket
 
         async void OnButtonFinishEnterReadingClicked(object sneder, EventArgs e)
         {
+            // The page closes even when the point could not be left, so a later point change no
+            // longer rebuilds its picker.
+            mViewModel.OnEnterConsumptionPointChanged -= OnEnterConsumptionPointChanged;
             await Navigation.PopModalAsync();
         }
 

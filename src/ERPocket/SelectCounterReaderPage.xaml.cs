@@ -57,11 +57,12 @@ namespace ERPocket
         protected override bool             OnBackButtonPressed()
         {
             // Back is blocked while the finish button is disabled, so the page cannot be left
-            // without a valid choice. When enabled, it saves the choice the same way finish does.
+            // without a valid choice. When enabled, it saves the choice and closes the page the
+            // same way finish does.
             if (ButtonFinishSelectCounterReader.IsEnabled)
             {
                 OnButtonFinishSelectCounterReaderClicked(this, new EventArgs());
-                return base.OnBackButtonPressed();
+                return true;
             }
             else
             {

@@ -39,6 +39,10 @@ namespace ERPocket.Tests
             TestData.Enter(driver, "Runda B", "Lgh 1 el");
             driver.Do("Avläsning", "1120", 1);
             Assert.Contains("Skillnad: +20%  (färg: Red)", driver.Screen);
+            driver.Model.Settings.EnableWarningNoExit = true;
+            driver.Do("Klar");
+            driver.Do("[knapp] Läs av");
+            Assert.Single(driver.ViewModel.OnEnterConsumptionPointChanged.GetInvocationList());
         }
 
         [Fact]

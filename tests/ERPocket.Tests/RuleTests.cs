@@ -140,6 +140,8 @@ namespace ERPocket.Tests
             Assert.Equal(40, point.Consumption);
             point.Save();
             Assert.True(connection.Find<ConsumptionPoint>(1).ReadingComplete);
+            connection.Find<ConsumptionPoint>(1).Save();
+            Assert.True(connection.Find<ConsumptionPoint>(1).ReadingComplete);
 
             point.Counters[1].CounterReadingInfo.Reading = 50;
             point.InvalidateConsumptionCache();

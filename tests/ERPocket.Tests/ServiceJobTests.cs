@@ -65,6 +65,11 @@ namespace ERPocket.Tests
             Assert.Contains("Det inga fler licenser för aktivering på servern", driver.Screen);
             Assert.False(driver.Model.IsActivated);
             Assert.Contains("[knapp] Klar (avstängd)", driver.Screen);
+
+            driver.Model.Settings.HostName = "127.0.0.1:1";
+            driver.DoAndWait("[knapp] Aktivera");
+            Assert.Contains("Kunde inte kontakta webtjänsten.", driver.Screen);
+            Assert.DoesNotContain("[knapp] Aktivera (avstängd)", driver.Screen);
         }
 
         [Fact]
@@ -75,6 +80,11 @@ namespace ERPocket.Tests
             driver.Until(() => driver.Screen.Contains("Karl"));
             driver.Do("[knapp] Avaktivera");
             Assert.IsType<DeActivatePage>(driver.Top);
+            driver.Model.Settings.HostName = "127.0.0.1:1";
+            driver.DoAndWait("[knapp] Avaktivera");
+            Assert.Contains("Kunde inte kontakta webtjänsten.", driver.Screen);
+            Assert.True(driver.Model.IsActivated);
+            driver.Model.Settings.HostName = service.Host;
             driver.DoAndWait("[knapp] Avaktivera");
             Assert.Contains("Denna var redan avaktiverad enligt servern.", driver.Screen);
             Assert.False(driver.Model.IsActivated);
@@ -110,6 +120,10 @@ namespace ERPocket.Tests
             var lastMonth = DateTime.Today.AddMonths(-1);
             var point = driver.Model.GetConsumptionPoint(1000);
             Assert.Equal((lastMonth.Year, lastMonth.Month), (point.ConsumptionYear, point.ConsumptionMonth));
+
+            driver.Model.Settings.HostName = "127.0.0.1:1";
+            driver.DoAndWait("Hämta mätare att läsa");
+            Assert.Contains("127.0.0.1:1", driver.ViewModel.SyncStatusMessage);
         }
 
         [Fact]
@@ -140,6 +154,11 @@ namespace ERPocket.Tests
             driver.DoAndWait("Skicka avläsningar");
             Assert.Contains("ERPocket: Fick inte tillstånd att föra över avläsningar", driver.Phone.Alerts);
             Assert.Equal(4, driver.Model.NumberOfConsumptionPoints);
+            Assert.Contains("Avläsningar: 1", driver.Screen);
+
+            driver.Model.Settings.HostName = "127.0.0.1:1";
+            driver.DoAndWait("Skicka avläsningar");
+            Assert.Contains("ERPocket: Synkningen misslyckades (troligen på grund av saknat nät). Försök igen!", driver.Phone.Alerts);
             Assert.Contains("Avläsningar: 1", driver.Screen);
         }
 

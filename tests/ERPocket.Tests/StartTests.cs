@@ -23,6 +23,7 @@ namespace ERPocket.Tests
             });
             Assert.IsType<MainPage>(inconsistent.Top);
             Assert.Contains("ERPocket: Problem med databasen", inconsistent.Phone.Alerts);
+            Assert.Equal("Ingen avläsare vald", inconsistent.ViewModel.CounterReaderName);
         }
     }
 }

@@ -50,7 +50,7 @@ namespace PRIDELOR.Application
         /// Does nothing without a progress sink; the generic network message is always shown first,
         /// and the exception text follows only when it is non-empty.
         /// </summary>
-        private void ShowNetworkError(IAKBUIProgress AKBUIProgress, string errorMessage)
+        protected void ShowNetworkError(IAKBUIProgress AKBUIProgress, string errorMessage)
         {
             if (AKBUIProgress != null)
             {

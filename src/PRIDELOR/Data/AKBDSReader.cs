@@ -310,8 +310,8 @@ namespace PRIDELOR.Data
 			if(stream != null)	// = File is located
 			{
 				// The stream is read as UTF-16 (Encoding.Unicode), so LoadFromString encodes its
-				// text the same way.
-				StreamReader sr = new StreamReader(stream, System.Text.Encoding.Unicode);
+				// text the same way. The reader and its stream are released however the load ends.
+				using StreamReader sr = new StreamReader(stream, System.Text.Encoding.Unicode);
 				// Only a stream whose first three lines are "AKBDSStream", "1" and "1" is loaded;
 				// any other header returns false without reading further.
 				if (sr.ReadLine() == "AKBDSStream" && sr.ReadLine() == "1" && sr.ReadLine() == "1")
@@ -319,7 +319,6 @@ namespace PRIDELOR.Data
 					// The fourth header line is read and skipped before the dataset starts.
 					sr.ReadLine();
 					lLoaded = LoadFromStreamReaderDataSet(sr);
-					sr.Dispose();
 				}
 			}
 			return lLoaded; 
