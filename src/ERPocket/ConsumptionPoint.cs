@@ -133,17 +133,17 @@ namespace ERPocket
             // Replaces the counter list with fresh copies; edits made to the old list and not
             // saved are dropped.
             mCounters = new List<Counter>(DBConnection.Table<Counter>().Where(k => k.ConsumptionPointCode == ConsumptionPointCode));
-            foreach (var Counter in mCounters)
+            foreach (var counter in mCounters)
             {
-                Counter.Load();
+                counter.Load();
             }
         }
 
         public void ResetReadingDatesToTodayIfNoReading()
         {
-            foreach (var Counter in mCounters)
+            foreach (var counter in mCounters)
             {
-                Counter.ResetReadingDateToTodayIfNoReading();
+                counter.ResetReadingDateToTodayIfNoReading();
             }
         }
 
@@ -161,19 +161,19 @@ namespace ERPocket
             // Save works before Load; ReadyToSave above then keeps the stored ReadingComplete.
             if (mCounters != null)
             {
-                foreach (var Counter in mCounters)
+                foreach (var counter in mCounters)
                 {
-                    Counter.Save();
+                    counter.Save();
                 }
             }
         }
 
         public bool OKToSave()
         {
-            double? Consumption = GetConsumption();
+            double? consumption = GetConsumption();
             // Null counts as acceptable; only a negative total blocks saving. E.g. -3.5 returns
             // false, 0 returns true.
-            if (Consumption == null || Consumption >= 0)
+            if (consumption == null || consumption >= 0)
                 return true;
             else
                 return false;
@@ -184,57 +184,57 @@ namespace ERPocket
 
         public double? GetConsumption()
         {
-            double? Total;
+            double? total;
 
             if (mConsumptionCacheValid)
                 return mConsumptionCache;
 
             // Starts at 0, not null: with no counters the total is 0, and one counter returning
             // null makes the whole total null.
-            Total = 0;
+            total = 0;
             if (mCounters != null)
             {
-                foreach (var Counter in mCounters)
+                foreach (var counter in mCounters)
                 {
-                    Total = Total + Counter.Consumption(ConsumptionYear, ConsumptionMonth);
+                    total = total + counter.Consumption(ConsumptionYear, ConsumptionMonth);
                 }
             }
             // The null result is cached too, so a missing reading is not recalculated until the
             // cache is invalidated.
-            mConsumptionCache = Total;
+            mConsumptionCache = total;
             mConsumptionCacheValid = true;
 
-            return Total;
+            return total;
         }
 
         public bool NeedInfo()
         {
-            bool NeedInfo;
-            NeedInfo = false;
+            bool needInfo;
+            needInfo = false;
             if (mCounters != null)
             {
-                foreach (var Counter in mCounters)
+                foreach (var counter in mCounters)
                 {
                     // True if any counter needs information; all counters are still visited.
-                    NeedInfo = NeedInfo || Counter.NeedInfo();
+                    needInfo = needInfo || counter.NeedInfo();
                 }
             }
-            return NeedInfo;
+            return needInfo;
         }
 
         public bool ReadyToSave()
         {
-            bool ReadyToSave = true;
+            bool readyToSave = true;
             // Before Load there are no counters to look at, so the stored flag stands.
             if (mCounters == null)
                 return ReadingComplete;
-            foreach (var Counter in mCounters)
+            foreach (var counter in mCounters)
             {
                 // Short-circuits after the first counter that is not ready, so later counters keep
                 // their previous ReadingComplete.
-                ReadyToSave = ReadyToSave && Counter.ReadyToSave(ConsumptionYear, ConsumptionMonth);
+                readyToSave = readyToSave && counter.ReadyToSave(ConsumptionYear, ConsumptionMonth);
             }
-            return ReadyToSave;
+            return readyToSave;
         }
 
         private void DeleteEmptyAddresses()
@@ -253,9 +253,9 @@ namespace ERPocket
         {
             // Counters and their reading info go first so no counter row is left pointing at a
             // deleted point.
-            foreach (var Counter in mCounters)
+            foreach (var counter in mCounters)
             {
-                Counter.Delete();
+                counter.Delete();
             }
             DBConnection.Delete(this);
             DeleteEmptyAddresses();

@@ -55,8 +55,8 @@ namespace ERPocket
 				// last-reading date has a time of exactly 00:00:00. In other words, the dates are
 				// expected to hold whole days only.
 				int numNonZeroTimes = DBConnection.ExecuteScalar<int>("select count(*) from CounterReadingInfo where time(ReadingDate)<>'00:00:00' or time(NewCounterDate)<>'00:00:00'");
-				int numNonZeroTimes1 = DBConnection.ExecuteScalar<int>("select count(*) from Counter where time(LastReadingDate)<>'00:00:00'");
-				return (numNonZeroTimes == 0 && numNonZeroTimes1 == 0);
+				int numNonZeroLastReadingTimes = DBConnection.ExecuteScalar<int>("select count(*) from Counter where time(LastReadingDate)<>'00:00:00'");
+				return (numNonZeroTimes == 0 && numNonZeroLastReadingTimes == 0);
 				
 			}
 		}
@@ -619,12 +619,12 @@ namespace ERPocket
 			// The first failed counter stops the rest of this point's counters from being sent.
 			// The point is deleted only when every counter succeeded, so a partly sent point is
 			// kept and sent again in full next time.
-			foreach (Counter loopVariable in consumptionPoint.Counters)
+			foreach (Counter counter in consumptionPoint.Counters)
 			{
 				if (result)
 				{
 					// send each counter's reading and if all these go OK we can delete the consumption point
-					result = await SyncCounterReading(syncLogCode, loopVariable);
+					result = await SyncCounterReading(syncLogCode, counter);
 				}
 			}
 			if (result)
@@ -653,7 +653,7 @@ namespace ERPocket
 
 		async Task<bool> SyncCounterReadingsInternal()
 		{
-			bool result1 = true;
+			bool result = true;
 			int consumptionPointCount = 0;
 
 			UpdateProgress(20, "Förbereder avläsningar");
@@ -672,24 +672,24 @@ namespace ERPocket
 			// sent.
 			if (syncLogCode == PRIDELORValue.NoValue) {
 				mAKBUIProgress.ShowMessage ("Fick inte tillstånd att föra över avläsningar");
-				result1 = false;				
+				result = false;				
 			} else {
 				UpdateProgress(25, "Överför avläsningar");
 				foreach (ConsumptionPoint consumptionPoint in consumptionPointListWithReadingComplete)
 				{
 					consumptionPointCount++;
 					consumptionPoint.Load();
-					// Once one consumption point fails, result1 stays false and the remaining
+					// Once one consumption point fails, result stays false and the remaining
 					// points are only loaded, not sent. Points that were not sent stay in the
 					// local database for the next attempt.
-					if (consumptionPoint.ReadyToSave() && result1)
+					if (consumptionPoint.ReadyToSave() && result)
 					{
 						// Progress runs from 25 to 45 across the list, e.g. the 3rd of 6 points
 						// gives 25 + 3*20/6 = 35. Integer division happens after the multiply, so
 						// small counts still move the bar. The Count is never zero here because
 						// the loop body only runs when the list has items.
 						UpdateProgress(25 + consumptionPointCount * 20 / consumptionPointListWithReadingComplete.Count, "Överför " + consumptionPoint.DisplayName);
-						result1 = await SyncConsumptionPointCounterReadings(syncLogCode, consumptionPoint);
+						result = await SyncConsumptionPointCounterReadings(syncLogCode, consumptionPoint);
 					}
 				}
 
@@ -701,12 +701,12 @@ namespace ERPocket
 			}
 			// On success, the progress bar stops at 50, leaving the rest of the range for later
 			// sync steps.
-			if (result1) {
+			if (result) {
 				UpdateProgress(50, "Sparar mätare kvar att läsa");
 			} else {
 				mAKBUIProgress.ShowMessage("Kunde inte föra över alla avläsningar till databasen. Försök igen litet senare!");
 			}
-			return result1;
+			return result;
 		}
 
 		public async Task<bool> SyncCounterReadings(IAKBUIProgress AKBUIProgress) 

@@ -143,7 +143,7 @@ namespace ERPocket
             mViewModel.RefreshConsumption();
         }
 
-        async void OnButtonFinishEnterReadingClicked(object sneder, EventArgs e)
+        async void OnButtonFinishEnterReadingClicked(object sender, EventArgs e)
         {
             // The page closes even when the point could not be left, so a later point change no
             // longer rebuilds its picker.

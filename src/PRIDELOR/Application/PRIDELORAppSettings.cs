@@ -23,7 +23,7 @@ namespace PRIDELOR.Application
         protected string mWebServiceName;
  
         /// <summary>
-        /// Starts unactivated with an organization code of -1; the machine name is a placeholder
+        /// Starts unactivated with an organization code of NoValue; the machine name is a placeholder
         /// the user is meant to replace.
         /// </summary>
         public PRIDELORAppSettings(string folderName, string webServiceName)
@@ -177,19 +177,19 @@ namespace PRIDELOR.Application
         /// <returns></returns>
         public string WebServiceURLFromHostAndFolder(string host, string folder)
         {
-            string lFolderWithSleash = folder;
+            string lFolderWithSlash = folder;
             // An empty folder adds no segment; the host still gets one slash before the service
             // name.
-            if (folder != "") lFolderWithSleash += @"/";
+            if (folder != "") lFolderWithSlash += @"/";
 
             // Test the argumen for https
             if (host.StartsWith("https", StringComparison.CurrentCultureIgnoreCase))
             {
-                return host + @"/" + lFolderWithSleash + WebServiceName;
+                return host + @"/" + lFolderWithSlash + WebServiceName;
             }
             else
             {
-                return "http://" + host + @"/" + lFolderWithSleash + WebServiceName;
+                return "http://" + host + @"/" + lFolderWithSlash + WebServiceName;
             }
         }
 

@@ -138,19 +138,19 @@ namespace PRIDELOR.Data
 					if(streamReader.Peek() == '\"')
 					{
 						lData = streamReader.ReadLine(); 
-						object mObject = Activator.CreateInstance(lParentType);
+						object lObject = Activator.CreateInstance(lParentType);
 						int lAttrib = 0;  
 						int lStartPosition = 0;
 						// Fields are read between the quotes at both ends of the line; after a
 						// field, index 3 past its closing quote skips the quote, comma and next
 						// opening quote.
-						for (int lndex=1; lndex<lData.Length - 1; lAttrib++, lndex = lStartPosition + 3)
+						for (int lIndex=1; lIndex<lData.Length - 1; lAttrib++, lIndex = lStartPosition + 3)
 						{  // -1 pga att orginalet hade citat i start och slut
 							
 							StringBuilder lStringBuilder = new StringBuilder();
 							int lEndPosition; 
 							bool lJumpFromLoop = false; 
-							lStartPosition = lndex; 
+							lStartPosition = lIndex; 
 							while (!lJumpFromLoop)
 							{
 								lEndPosition = lStartPosition; 
@@ -230,7 +230,7 @@ namespace PRIDELOR.Data
 									int lColumnType = lColumnTypeInteger[lAttrib]; 
 									if (lColumnType == 0)
 									{
-										lPropertyInfo[lAttrib].SetValue(mObject, columnValue); 
+										lPropertyInfo[lAttrib].SetValue(lObject, columnValue); 
 									}
 									else
 									{
@@ -242,7 +242,7 @@ namespace PRIDELOR.Data
 											{
 												case 1:
 												{
-													lPropertyInfo[lAttrib].SetValue(mObject, Convert.ToInt32(columnValue));
+													lPropertyInfo[lAttrib].SetValue(lObject, Convert.ToInt32(columnValue));
 													break;
 												}
 
@@ -253,7 +253,7 @@ namespace PRIDELOR.Data
 													// HH:mm:ss, marked as local time.
 													DateTime lDt = System.DateTime.Parse(columnValue, PRIDELORFormat.PRIDELORCultureInfoSystem, DateTimeStyles.AssumeLocal);
 													lDt = DateTime.SpecifyKind(lDt, DateTimeKind.Local);
-													lPropertyInfo[lAttrib].SetValue(mObject, lDt);
+													lPropertyInfo[lAttrib].SetValue(lObject, lDt);
 													break;
 												}
 
@@ -262,18 +262,18 @@ namespace PRIDELOR.Data
 													// force read in swedish format 
 													try
 													{
-														lPropertyInfo[lAttrib].SetValue(mObject, Convert.ToDouble(columnValue, PRIDELORFormat.PRIDELORCultureInfoSystem));
+														lPropertyInfo[lAttrib].SetValue(lObject, Convert.ToDouble(columnValue, PRIDELORFormat.PRIDELORCultureInfoSystem));
 													}
 													catch
 													{
-														lPropertyInfo[lAttrib].SetValue(mObject, Convert.ToDouble(columnValue, PRIDELORFormat.PRIDELORCultureInfoEnglish));
+														lPropertyInfo[lAttrib].SetValue(lObject, Convert.ToDouble(columnValue, PRIDELORFormat.PRIDELORCultureInfoEnglish));
 													}
 													break;
 												}
 
 												case 4:
 												{
-													lPropertyInfo[lAttrib].SetValue(mObject, Convert.ToBoolean(columnValue));
+													lPropertyInfo[lAttrib].SetValue(lObject, Convert.ToBoolean(columnValue));
 													break;
 												}
 
@@ -288,7 +288,7 @@ namespace PRIDELOR.Data
 						}
 						// InsertOrReplace makes reloading the same export overwrite rows by
 						// primary key rather than duplicate them.
-						mConnection.InsertOrReplace((object)mObject);
+						mConnection.InsertOrReplace(lObject);
 					}
 					else
 					{
