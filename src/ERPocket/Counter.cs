@@ -192,12 +192,9 @@ namespace ERPocket
 
             try
             {
-                var d = CounterReadingInfo.ReadingDate;
-                d = d.Date;
                 // Only the day part of the new reading date is used; the last reading date is
                 // subtracted as stored.
-                var t = d.Subtract(LastReadingDate);
-                DaysSinceLastReading = t.Days;
+                DaysSinceLastReading = CounterReadingInfo.ReadingDate.Date.Subtract(LastReadingDate).Days;
             }
             catch
             {
@@ -206,7 +203,7 @@ namespace ERPocket
             // Zero or negative days give no consumption, which also avoids dividing by zero below.
             if (DaysSinceLastReading > 0)
             {
-                if (CounterReadingInfo.Reading != null && LastReading != -1)
+                if (CounterReadingInfo.Reading != null && LastReading != PRIDELORValue.NoValue)
                 {
                     // First calculate consumption as consumed. Then multiply by global multiplier.
                     if (CounterReadingInfo.NewCounter)
@@ -215,7 +212,7 @@ namespace ERPocket
                         // added to usage on the new one from its start reading, each with its own
                         // constant and wrap.
                         Result = ConsumptionForReading(LastReading, CounterReadingInfo.StopReading, Constant, CounterReadingInfo.WrapAroundBeforeChange);
-                        if (Result != -1)
+                        if (Result != PRIDELORValue.NoValue)
                         {
                             var ResultAfterChange = ConsumptionForReading(CounterReadingInfo.StartReading, CounterReadingInfo.Reading, CounterReadingInfo.NewConstant, CounterReadingInfo.WrapAround);
                             Result = Result + ResultAfterChange;
@@ -226,7 +223,7 @@ namespace ERPocket
                         Result = ConsumptionForReading(LastReading, CounterReadingInfo.Reading, Constant, CounterReadingInfo.WrapAround);
                     }
                     // Consumption is now total for real period. Adjust it to month by multiplying by number of days in month and then dividing by days in real period.
-                    if (Result != -1)
+                    if (Result != PRIDELORValue.NoValue)
                     {
                         var ConsumptionMonthDays = DateTime.DaysInMonth(consumptionYear, consumptionMonth);
                         // Scaled to a full month. E.g. 62 units over 31 days in a 30-day month

@@ -1151,19 +1151,17 @@ namespace ERPocket
         {
             get
             {
-                int index = PRIDELORValue.NoValue;
+                int organizationCode = PRIDELORValue.NoValue;
 
-                int selected = mSelectedCounterReaderIndex;
-
-                if (selected >= 0)
+                if (mSelectedCounterReaderIndex >= 0)
                 {
                     int selectedIndex = 0;
 
                     foreach (CounterReader counterReader in CounterReaderList)
                     {
-                        if (selectedIndex == selected)
+                        if (selectedIndex == mSelectedCounterReaderIndex)
                         {
-                            index = counterReader.OrganizationCode;
+                            organizationCode = counterReader.OrganizationCode;
                             break;
                         }
 
@@ -1171,7 +1169,7 @@ namespace ERPocket
                     }
                 }
 
-                return index;
+                return organizationCode;
             }
         }
 
@@ -1183,18 +1181,16 @@ namespace ERPocket
         {
             get
             {
-                int index = PRIDELORValue.NoValue;
+                int routeCode = PRIDELORValue.NoValue;
 
-                int selected = mSelectedRouteIndex;
-
-                if (selected >= 0)
+                if (mSelectedRouteIndex >= 0)
                 {
                     int selectedIndex = 0;
                     foreach (PRIDELORRoute route in RouteList)
                     {
-                        if (selectedIndex == selected)
+                        if (selectedIndex == mSelectedRouteIndex)
                         {
-                            index = route.PRIDELORRouteCode;
+                            routeCode = route.PRIDELORRouteCode;
                             break;
                         }
 
@@ -1202,7 +1198,7 @@ namespace ERPocket
                     }
                 }
 
-                return index;
+                return routeCode;
             }
         }
 
@@ -1836,11 +1832,11 @@ namespace ERPocket
                 diffText = "Neg";
                 diffColor = Color.Red;
             }
-            else if ((comparablePreviousConsumption = EnterConsumptionPoint.ComparablePreviousConsumption) != -1 &&
+            else if ((comparablePreviousConsumption = EnterConsumptionPoint.ComparablePreviousConsumption) != PRIDELORValue.NoValue &&
                 comparablePreviousConsumption != 0 && comparablePreviousConsumption != null)
             {
-                double dConsumption = (double)consumption.Value;
-                double dPrevious = (double)comparablePreviousConsumption.Value;
+                double dConsumption = consumption.Value;
+                double dPrevious = comparablePreviousConsumption.Value;
                 // Worked example: consumption 150 against a previous 100 gives (150-100)/100*100 =
                 // +50%. Against a previous 400 it gives -62.5%, which F0 later renders as "-63%".
                 double diffPercent = (dConsumption - dPrevious) / dPrevious * 100;
@@ -1928,12 +1924,12 @@ namespace ERPocket
                         // decision can therefore rest on different baselines.
                         previousConsumption = EnterConsumptionPoint.PreviousConsumption;
 
-                        // A previous value of -1, 0 or null means there is no baseline, so no
+                        // A previous value of NoValue, 0 or null means there is no baseline, so no
                         // percentage check is made. Excluding 0 also avoids a division by zero.
-                        if (previousConsumption != -1 && previousConsumption != 0 && previousConsumption != null)
+                        if (previousConsumption != PRIDELORValue.NoValue && previousConsumption != 0 && previousConsumption != null)
                         {
-                            double dConsumption = (double)consumption.Value;
-                            double dPrevious = (double)previousConsumption.Value;
+                            double dConsumption = consumption.Value;
+                            double dPrevious = previousConsumption.Value;
                             diffPercent = Math.Abs((dConsumption - dPrevious) / dPrevious * 100);
 
                             if (mERPocketModel.StopLevel != 0 && diffPercent > mERPocketModel.StopLevel)
@@ -1946,7 +1942,7 @@ namespace ERPocket
                             }
                             else if (diffPercent > mERPocketModel.WarnLevel)
                             {
-                                if (mERPocketModel.EnableWarningBeep && mERPocketModel.EnableWarningBeep)
+                                if (mERPocketModel.EnableWarningBeep)
                                 {
                                     beepCount = 1;
                                 }

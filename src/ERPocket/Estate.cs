@@ -7,10 +7,10 @@ namespace ERPocket
     /// </summary>
     public class Estate
     {
-        [SQLite.PrimaryKeyAttribute, SQLite.UniqueAttribute]
+        [PrimaryKey, Unique]
         public int EstateCode { get; set; }
 
-        [SQLite.MaxLengthAttribute(250)]
+        [MaxLength(250)]
         public string EstateName { get; set; }
 
         public bool ReadingComplete { get; set; }

@@ -126,8 +126,8 @@ namespace PRIDELOR.Application
                         // The activation code is passed both as the code and, as text, as the
                         // password.
                         mUserID = await WebServiceLogin(PRIDELORAppSettings.ActivationCode, PRIDELORAppSettings.MachineName, PRIDELORAppSettings.ActivationCode.ToString());
-                        // The service signals a refused login with -1.
-                        OK = (mUserID != -1);
+                        // The service signals a refused login with NoValue.
+                        OK = (mUserID != PRIDELORValue.NoValue);
 
                         if (!OK) AKBUIProgress.UpdateLabelMessage("Det gick inte att logga in på servern. Kontrollera att ingen annan har aktiverat med ditt namn (" + PRIDELORAppSettings.MachineName + ")!");
                         

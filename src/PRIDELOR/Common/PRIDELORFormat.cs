@@ -67,7 +67,7 @@ namespace PRIDELOR.Common
     public static class PRIDELORConvertUser
     {
         /// <summary>
-        /// An empty string maps to -1 rather than throwing; other text is parsed in the user's
+        /// An empty string maps to NoValue rather than throwing; other text is parsed in the user's
         /// culture.
         /// </summary>
         public static double ToDouble(string value) 
